@@ -21,12 +21,12 @@ public class Clock : MonoBehaviour
 
     void Update()
     {
-        Csec.Rotate(Vector3.forward, -360f / ((60f) / Time.deltaTime / timerScaler.value));
-        Cmin.Rotate(Vector3.forward, -360f / ((3600f) / Time.deltaTime / timerScaler.value));
-        Chour.Rotate(Vector3.forward, -360f / ((43200f) / Time.deltaTime / timerScaler.value));
+        Csec.Rotate(Vector3.forward, -360f / (60f / Time.deltaTime / timerScaler.value));
+        Cmin.Rotate(Vector3.forward, -360f / (3600f / Time.deltaTime / timerScaler.value));
+        Chour.Rotate(Vector3.forward, -360f / (43200f / Time.deltaTime / timerScaler.value));
         if (Wheel != null)
         {
-            Wheel.Rotate(Vector3.forward, 360f / ((86400f) / Time.deltaTime / timerScaler.value));
+            Wheel.Rotate(Vector3.forward, 360f / (86400f / Time.deltaTime / timerScaler.value));
 
         }
 
